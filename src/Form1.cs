@@ -1,0 +1,178 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Security.Cryptography;
+using System.Text;
+using System.Windows.Forms;
+
+namespace EncryptDecryptWPF
+{
+    public partial class Form1 : Form
+    {
+        string default_private_key = "CHANGEIV".Trim();
+
+        string default_public_key = "CHANGEKY".Trim();
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void button_Swap_Click(object sender, EventArgs e)
+        {
+            string text_in = textBox_Input.Text;
+            string text_out = textBox_Output.Text;
+
+            textBox_Output.Text = text_in;
+            textBox_Input.Text = text_out;
+
+            textBox_Input.Update();
+            textBox_Output.Update();
+        }
+
+        private void button_Encrypt_Click(object sender, EventArgs e)
+        {
+            textBox_Output.Text = "********";
+            textBox_Output.Update();
+
+            string public_key = (textBox_PublicKey.Text.Trim().Length == 8) ? textBox_PublicKey.Text.Trim() : default_public_key;
+
+            textBox_Output.Text = Encrypt(textBox_Input.Text, public_key);
+            textBox_Output.Update();
+        }
+
+        private void button_Decrypt_Click(object sender, EventArgs e)
+        {
+            if (textBox_PublicKey.Text.Length == 0)
+            {
+                textBox_Output.Clear();
+                textBox_Output.Text = "Decrypting disabled for default key";
+                return;
+            }
+
+            textBox_Output.Text = "********";
+            textBox_Output.Update();
+
+            string public_key = (textBox_PublicKey.Text.Trim().Length == 8) ? textBox_PublicKey.Text.Trim() : default_public_key;
+
+            textBox_Output.Text = Decrypt(textBox_Input.Text.Trim(), public_key);
+            textBox_Output.Update();
+        }
+
+        //encrypt
+        public string Encrypt(string inputstring, string secretkey, string publickey)
+        {
+            try
+            {
+                string strEncrypt = inputstring;
+                string strReturn = "";
+
+                byte[] secretbytes = new byte[0];
+                byte[] publickeybytes = new byte[0];
+
+                secretbytes = System.Text.Encoding.UTF8.GetBytes(secretkey);
+
+                publickeybytes = System.Text.Encoding.UTF8.GetBytes(publickey);
+
+                byte[] plainbytes_byarray = System.Text.Encoding.UTF8.GetBytes(strEncrypt);
+
+                using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
+                {
+                    MemoryStream ms = new MemoryStream();
+                    CryptoStream encStream = new CryptoStream(ms, des.CreateEncryptor(publickeybytes, secretbytes), System.Security.Cryptography.CryptoStreamMode.Write);
+                    encStream.Write(plainbytes_byarray, 0, plainbytes_byarray.Length);
+                    encStream.FlushFinalBlock();
+                    strReturn = Convert.ToBase64String(ms.ToArray());
+                }
+                return strReturn;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex.InnerException);
+            }
+        }
+
+        //encrypt
+        public string Encrypt(string inputstring, string publickey)
+        {
+            return Encrypt(inputstring, default_private_key, publickey);
+        }
+
+        //encrypt
+        public string Encrypt(string inputstring)
+        {
+            return Encrypt(inputstring, default_private_key, default_public_key);
+        }
+
+        //decrypt
+        public string Decrypt(string inputstring, string privatekey, string publickey)
+        {
+            try
+            {
+                string strDecrypt = inputstring;
+                string stroutput = "";
+                byte[] keybytes = new byte[0];
+                byte[] publickeybytes = new byte[0];
+
+                keybytes = System.Text.Encoding.UTF8.GetBytes(privatekey);
+
+                publickeybytes = System.Text.Encoding.UTF8.GetBytes(publickey);
+                MemoryStream ms = null;
+                byte[] inputbyte = new byte[strDecrypt.Replace(" ", "+").Length];
+                inputbyte = System.Convert.FromBase64String(strDecrypt.Replace(" ", "+"));
+
+                using (DESCryptoServiceProvider DES = new DESCryptoServiceProvider())
+                {
+                    ms = new MemoryStream();
+                    CryptoStream encStream = new CryptoStream(ms, DES.CreateDecryptor(publickeybytes, keybytes), System.Security.Cryptography.CryptoStreamMode.Write);
+                    encStream.Write(inputbyte, 0, inputbyte.Length);
+                    encStream.FlushFinalBlock();
+                    stroutput = System.Text.Encoding.UTF8.GetString(ms.ToArray());
+                }
+                return stroutput;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex.InnerException);
+            }
+
+        }
+
+        //decrypt
+        public string Decrypt(string inputstring, string publickey)
+        {
+            return Decrypt(inputstring, default_private_key, publickey);
+        }
+
+        //decrypt
+        public string Decrypt(string inputstring)
+        {
+            return Decrypt(inputstring, default_private_key, default_public_key);
+        }
+
+        private void checkBox_HideEncryptionKey_CheckedChanged(object sender, EventArgs e)
+        {
+            Font fontToWebdings = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular);
+            Font fontToSymbol = new System.Drawing.Font("Wingdings", 8.25F, System.Drawing.FontStyle.Regular);
+
+            if (checkBox_HideEncryptionKey.Checked)
+                textBox_PublicKey.Font = fontToSymbol;
+            else
+                textBox_PublicKey.Font = fontToWebdings;
+
+        }
+
+        private void button_ClearInpuBox_Click(object sender, EventArgs e)
+        {
+            textBox_Input.Clear();
+        }
+
+        private void button_StripCharacters_Click(object sender, EventArgs e)
+        {
+            textBox_Input.Text = textBox_Input.Text.Replace("\r", " ");
+            textBox_Input.Text = textBox_Input.Text.Replace("\n", string.Empty);
+            textBox_Input.Text = textBox_Input.Text.Replace("\t", string.Empty);
+        }
+    }
+}
