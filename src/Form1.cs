@@ -38,7 +38,14 @@ namespace EncryptDecryptWPF
 
             string public_key = (textBox_PublicKey.Text.Trim().Length == 8) ? textBox_PublicKey.Text.Trim() : default_public_key;
 
-            textBox_Output.Text = Encrypt(textBox_Input.Text, public_key);
+            try
+            {
+                textBox_Output.Text = Encrypt(textBox_Input.Text, public_key);
+            }
+            catch (Exception ex)
+            {
+                textBox_Output.Text = ex.Message;
+            }
             textBox_Output.Update();
         }
 
@@ -56,7 +63,14 @@ namespace EncryptDecryptWPF
 
             string public_key = (textBox_PublicKey.Text.Trim().Length == 8) ? textBox_PublicKey.Text.Trim() : default_public_key;
 
-            textBox_Output.Text = Decrypt(textBox_Input.Text.Trim(), public_key);
+            try
+            {
+                textBox_Output.Text = Decrypt(textBox_Input.Text.Trim(), public_key);
+            }
+            catch (Exception ex)
+            {
+                textBox_Output.Text = ex.Message;
+            }
             textBox_Output.Update();
         }
 

@@ -61,7 +61,7 @@ namespace EncryptDecryptWPF.Tests
         }
 
         [Fact]
-        public void DecryptRefusesAnEmptyKeyAndThrowsOnInvalidCipherText()
+        public void DecryptRefusesAnEmptyKeyAndShowsWhyCipherTextIsInvalid()
         {
             Input.Text = form.Encrypt("Hello world");
             Click("button_Decrypt");
@@ -69,7 +69,8 @@ namespace EncryptDecryptWPF.Tests
 
             Key.Text = "abcdefgh";
             Input.Text = "not cipher text";
-            Assert.Throws<Exception>(() => Click("button_Decrypt"));
+            Click("button_Decrypt");
+            Assert.Equal(Assert.Throws<Exception>(() => form.Decrypt("not cipher text", "abcdefgh")).Message, Output.Text);
         }
 
         [Fact]
