@@ -10,9 +10,9 @@ namespace EncryptDecryptWPF
 {
     public partial class Form1 : Form
     {
-        string default_private_key = "CHANGEIV".Trim();
+        string default_private_key = "CHANGEIV";
 
-        string default_public_key = "CHANGEKY".Trim();
+        string default_public_key = "CHANGEKY";
 
         public Form1()
         {
@@ -79,17 +79,13 @@ namespace EncryptDecryptWPF
         {
             try
             {
-                string strEncrypt = inputstring;
                 string strReturn = "";
 
-                byte[] secretbytes = new byte[0];
-                byte[] publickeybytes = new byte[0];
+                byte[] secretbytes = System.Text.Encoding.UTF8.GetBytes(secretkey);
 
-                secretbytes = System.Text.Encoding.UTF8.GetBytes(secretkey);
+                byte[] publickeybytes = System.Text.Encoding.UTF8.GetBytes(publickey);
 
-                publickeybytes = System.Text.Encoding.UTF8.GetBytes(publickey);
-
-                byte[] plainbytes_byarray = System.Text.Encoding.UTF8.GetBytes(strEncrypt);
+                byte[] plainbytes_byarray = System.Text.Encoding.UTF8.GetBytes(inputstring);
 
                 using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
                 {
@@ -124,21 +120,15 @@ namespace EncryptDecryptWPF
         {
             try
             {
-                string strDecrypt = inputstring;
                 string stroutput = "";
-                byte[] keybytes = new byte[0];
-                byte[] publickeybytes = new byte[0];
+                byte[] keybytes = System.Text.Encoding.UTF8.GetBytes(privatekey);
 
-                keybytes = System.Text.Encoding.UTF8.GetBytes(privatekey);
-
-                publickeybytes = System.Text.Encoding.UTF8.GetBytes(publickey);
-                MemoryStream ms = null;
-                byte[] inputbyte = new byte[strDecrypt.Replace(" ", "+").Length];
-                inputbyte = System.Convert.FromBase64String(strDecrypt.Replace(" ", "+"));
+                byte[] publickeybytes = System.Text.Encoding.UTF8.GetBytes(publickey);
+                byte[] inputbyte = System.Convert.FromBase64String(inputstring.Replace(" ", "+"));
 
                 using (DESCryptoServiceProvider DES = new DESCryptoServiceProvider())
                 {
-                    ms = new MemoryStream();
+                    MemoryStream ms = new MemoryStream();
                     CryptoStream encStream = new CryptoStream(ms, DES.CreateDecryptor(publickeybytes, keybytes), System.Security.Cryptography.CryptoStreamMode.Write);
                     encStream.Write(inputbyte, 0, inputbyte.Length);
                     encStream.FlushFinalBlock();
