@@ -157,13 +157,13 @@ namespace EncryptDecryptWPF
 
         private void checkBox_HideEncryptionKey_CheckedChanged(object sender, EventArgs e)
         {
-            Font fontToWebdings = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular);
+            Font fontToSansSerif = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular);
             Font fontToSymbol = new System.Drawing.Font("Wingdings", 8.25F, System.Drawing.FontStyle.Regular);
 
             if (checkBox_HideEncryptionKey.Checked)
                 textBox_PublicKey.Font = fontToSymbol;
             else
-                textBox_PublicKey.Font = fontToWebdings;
+                textBox_PublicKey.Font = fontToSansSerif;
 
         }
 
