@@ -10,9 +10,9 @@ namespace EncryptDecryptWPF
 {
     public partial class Form1 : Form
     {
-        string default_private_key = "CHANGEIV";
+        string default_iv = "CHANGEIV";
 
-        string default_public_key = "CHANGEKY";
+        string default_key = "CHANGEKY";
 
         public Form1()
         {
@@ -36,11 +36,11 @@ namespace EncryptDecryptWPF
             textBox_Output.Text = "********";
             textBox_Output.Update();
 
-            string public_key = (textBox_PublicKey.Text.Trim().Length == 8) ? textBox_PublicKey.Text.Trim() : default_public_key;
+            string key = (textBox_PublicKey.Text.Trim().Length == 8) ? textBox_PublicKey.Text.Trim() : default_key;
 
             try
             {
-                textBox_Output.Text = Encrypt(textBox_Input.Text, public_key);
+                textBox_Output.Text = Encrypt(textBox_Input.Text, key);
             }
             catch (Exception ex)
             {
@@ -61,11 +61,11 @@ namespace EncryptDecryptWPF
             textBox_Output.Text = "********";
             textBox_Output.Update();
 
-            string public_key = (textBox_PublicKey.Text.Trim().Length == 8) ? textBox_PublicKey.Text.Trim() : default_public_key;
+            string key = (textBox_PublicKey.Text.Trim().Length == 8) ? textBox_PublicKey.Text.Trim() : default_key;
 
             try
             {
-                textBox_Output.Text = Decrypt(textBox_Input.Text.Trim(), public_key);
+                textBox_Output.Text = Decrypt(textBox_Input.Text.Trim(), key);
             }
             catch (Exception ex)
             {
@@ -75,22 +75,22 @@ namespace EncryptDecryptWPF
         }
 
         //encrypt
-        public string Encrypt(string inputstring, string secretkey, string publickey)
+        public string Encrypt(string inputstring, string iv, string key)
         {
             try
             {
                 string strReturn = "";
 
-                byte[] secretbytes = System.Text.Encoding.UTF8.GetBytes(secretkey);
+                byte[] ivbytes = System.Text.Encoding.UTF8.GetBytes(iv);
 
-                byte[] publickeybytes = System.Text.Encoding.UTF8.GetBytes(publickey);
+                byte[] keybytes = System.Text.Encoding.UTF8.GetBytes(key);
 
                 byte[] plainbytes_byarray = System.Text.Encoding.UTF8.GetBytes(inputstring);
 
                 using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
                 {
                     MemoryStream ms = new MemoryStream();
-                    CryptoStream encStream = new CryptoStream(ms, des.CreateEncryptor(publickeybytes, secretbytes), System.Security.Cryptography.CryptoStreamMode.Write);
+                    CryptoStream encStream = new CryptoStream(ms, des.CreateEncryptor(keybytes, ivbytes), System.Security.Cryptography.CryptoStreamMode.Write);
                     encStream.Write(plainbytes_byarray, 0, plainbytes_byarray.Length);
                     encStream.FlushFinalBlock();
                     strReturn = Convert.ToBase64String(ms.ToArray());
@@ -104,32 +104,32 @@ namespace EncryptDecryptWPF
         }
 
         //encrypt
-        public string Encrypt(string inputstring, string publickey)
+        public string Encrypt(string inputstring, string key)
         {
-            return Encrypt(inputstring, default_private_key, publickey);
+            return Encrypt(inputstring, default_iv, key);
         }
 
         //encrypt
         public string Encrypt(string inputstring)
         {
-            return Encrypt(inputstring, default_private_key, default_public_key);
+            return Encrypt(inputstring, default_iv, default_key);
         }
 
         //decrypt
-        public string Decrypt(string inputstring, string privatekey, string publickey)
+        public string Decrypt(string inputstring, string iv, string key)
         {
             try
             {
                 string stroutput = "";
-                byte[] keybytes = System.Text.Encoding.UTF8.GetBytes(privatekey);
+                byte[] ivbytes = System.Text.Encoding.UTF8.GetBytes(iv);
 
-                byte[] publickeybytes = System.Text.Encoding.UTF8.GetBytes(publickey);
+                byte[] keybytes = System.Text.Encoding.UTF8.GetBytes(key);
                 byte[] inputbyte = System.Convert.FromBase64String(inputstring.Replace(" ", "+"));
 
                 using (DESCryptoServiceProvider DES = new DESCryptoServiceProvider())
                 {
                     MemoryStream ms = new MemoryStream();
-                    CryptoStream encStream = new CryptoStream(ms, DES.CreateDecryptor(publickeybytes, keybytes), System.Security.Cryptography.CryptoStreamMode.Write);
+                    CryptoStream encStream = new CryptoStream(ms, DES.CreateDecryptor(keybytes, ivbytes), System.Security.Cryptography.CryptoStreamMode.Write);
                     encStream.Write(inputbyte, 0, inputbyte.Length);
                     encStream.FlushFinalBlock();
                     stroutput = System.Text.Encoding.UTF8.GetString(ms.ToArray());
@@ -144,15 +144,15 @@ namespace EncryptDecryptWPF
         }
 
         //decrypt
-        public string Decrypt(string inputstring, string publickey)
+        public string Decrypt(string inputstring, string key)
         {
-            return Decrypt(inputstring, default_private_key, publickey);
+            return Decrypt(inputstring, default_iv, key);
         }
 
         //decrypt
         public string Decrypt(string inputstring)
         {
-            return Decrypt(inputstring, default_private_key, default_public_key);
+            return Decrypt(inputstring, default_iv, default_key);
         }
 
         private void checkBox_HideEncryptionKey_CheckedChanged(object sender, EventArgs e)
